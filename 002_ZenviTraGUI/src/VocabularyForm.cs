@@ -232,7 +232,7 @@ namespace ZenviTra.GUI
                 {
                     currentDictionary.UploadFile(vocable.PronunciationFile);
                     string temp = vocable.PronunciationFile;
-                    vocable.PronunciationFile = vocable.PronunciationFile.Substring(vocable.PronunciationFile.LastIndexOf("\\") + 1);
+                    vocable.PronunciationFile = Path.GetFileName(vocable.PronunciationFile);
                     if (!string.IsNullOrEmpty(temp) && File.Exists(temp))
                     {
                         File.Delete(temp);
@@ -337,7 +337,26 @@ namespace ZenviTra.GUI
 
         private void buttonToVocabularyRecord_Click(object sender, EventArgs e)
         {
-
+            Vocable tovocable = (Vocable)toListBox.SelectedItem;
+            if (tovocable != null)
+            {
+                if (!currentlyToRecording)
+                {
+                    Dictionary.StartRecording();
+                    currentlyToRecording = true;
+                    buttonToVocabularyRecord.Image = Properties.Resources.Stop;
+                }
+                else
+                {
+                    string path = System.IO.Path.GetTempPath();
+                    string filename = currentDictionary.GetAvailableFileName(path, toVocabularyText.Text, ".wav");
+                    Dictionary.StopRecording(path + filename);
+                    currentlyToRecording = false;
+                    buttonToVocabularyRecord.Image = Properties.Resources.record;
+                    tovocable.PronunciationFile = path + filename;
+                    buttonToVocabularyNoSound.Enabled = true;
+                }
+            }
         }
 
         public bool SearchSound(bool playSound)

@@ -244,7 +244,7 @@ namespace ZenviTra.GUI
         private void aboutButton_Click(object sender, EventArgs e)
         {
             AboutForm form = new AboutForm();
-            form.InitializeForm(Model.Dictionary.InitialDirectory + @"Resources\");
+            form.InitializeForm(Model.Dictionary.InitialDirectory + "Resources" + Path.DirectorySeparatorChar);
             form.ShowDialog();
         }
 

@@ -1,0 +1,6 @@
+namespace ZenviTra.Model
+{
+    public class Gender : DictionaryItem
+    {
+    }
+}
