@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using ZenviTra.GUI;
+using ZenviTra.Model;
+
+namespace ZenviTra.Tests
+{
+    public class ReminderTests
+    {
+        [Fact]
+        public void ReminderShowsEachVocabularyOfTheSelectedCategoriesOnce()
+        {
+            Dictionary dictionary = TestData.German();
+            WelcomeForm.LastDictionary = dictionary.Name;
+            List<string> shown = new List<string>();
+            using (PrepareReminderForm prepare = new PrepareReminderForm())
+            using (ReminderForm reminder = new ReminderForm())
+            {
+                prepare.InitializeForm(new List<Dictionary> { dictionary });
+                prepare.Show();
+                Dialogs.Get<ListBox>(prepare, "listBoxCategories").SetSelected(0, true);
+                Dialogs.Get<ListBox>(prepare, "listBoxCategories").SetSelected(1, true);
+                Assert.Null(prepare.Result);
+                Dialogs.Click(prepare, "buttonStart");
+
+                reminder.InitializeForm(prepare.SelectedDictionary, prepare.Result, prepare.Delay, prepare.PronouncePronunciation);
+                reminder.Show();
+                ContextMenuStrip menu = (ContextMenuStrip)Dialogs.Field(reminder, "contextMenuStrip1");
+                while (reminder.Visible)
+                {
+                    shown.Add(Dialogs.Get<Label>(reminder, "labelWord").Text);
+                    menu.Items["nextToolStripMenuItem"].PerformClick();
+                }
+            }
+            Assert.Equal(dictionary.Vocabularies.Select(vocabulary => vocabulary.ToString()).OrderBy(word => word), shown.OrderBy(word => word));
+        }
+    }
+}
