@@ -24,6 +24,7 @@ namespace ZenviTra.Tests
         public void NewDictionaryWithItemsAndVocabulariesIsSavedAndReadBack()
         {
             string folder = TestData.NewFolder();
+            File.WriteAllText(Path.Combine(folder, "Dictionary.sed"), "");
             List<Dictionary> dictionaries = new List<Dictionary>();
             using (Dialogs dialogs = new Dialogs())
             using (DictionaryForm form = new DictionaryForm())
@@ -32,7 +33,7 @@ namespace ZenviTra.Tests
                 form.Show();
                 Dialogs.Click(form, "newDictionaryButton");
                 Dictionary dictionary = Assert.Single(dictionaries);
-                Assert.Equal(Path.Combine(folder, "Dictionary.sed"), dictionary.Path);
+                Assert.Equal(Path.Combine(folder, "Dictionary1.sed"), dictionary.Path);
 
                 Dialogs.Get<TextBox>(form, "dictionaryNameTextBox").Text = "German";
                 AddItem(dialogs, form, "genderFromAddButton", "der");
@@ -68,7 +69,7 @@ namespace ZenviTra.Tests
                 Assert.Equal(new[] { "The file was successfuly saved." }, dialogs.Messages);
             }
 
-            Dictionary saved = TestData.ReadBack(Path.Combine(folder, "Dictionary.sed"));
+            Dictionary saved = TestData.ReadBack(Path.Combine(folder, "Dictionary1.sed"));
             Assert.Equal("German", saved.Name);
             Vocabulary first = Assert.Single(saved.Vocabularies);
             Assert.Equal("der laufen - m běžet", first.ToString());
@@ -77,7 +78,7 @@ namespace ZenviTra.Tests
         }
 
         [Fact]
-        public void ClauseUsedByAVocabularyIsNotDeleted()
+        public void UsedClauseAndUnwritableFileAreRefusedWithTheirMessages()
         {
             Dictionary dictionary = TestData.German();
             dictionary.Clauses.Add(new Clause { Id = 3, Name = "adjective" });
@@ -97,7 +98,35 @@ namespace ZenviTra.Tests
                 Assert.Equal(new[] { "noun", "verb" }, dictionary.Clauses.Select(clause => clause.Name));
                 Assert.Equal(2, clauses.Items.Count);
                 Assert.Single(dialogs.Messages);
+
+                dictionary.Path = Path.Combine(TestData.NewFolder(), "missing", "German.sed");
+                Dialogs.Click(form, "dictionaryNameSaveButton");
+                Assert.Equal("The file was not successfuly saved.", dialogs.Messages[1]);
             }
+        }
+
+        [Fact]
+        public void VocabularyClosedWithoutSavingIsUnchanged()
+        {
+            Dictionary dictionary = TestData.German();
+            Vocabulary vocabulary = dictionary.Vocabularies[0];
+            using (Dialogs dialogs = new Dialogs())
+            using (DictionaryForm form = new DictionaryForm())
+            {
+                form.InitializeForm(new List<Dictionary> { dictionary }, Path.GetTempPath());
+                form.Show();
+                dialogs.Expect<VocabularyForm>(vocabularyForm =>
+                {
+                    Dialogs.Get<TextBox>(vocabularyForm, "fromVocabularyText").Text = "Wolf";
+                    Dialogs.Click(vocabularyForm, "buttonFromVocabularyRecord");
+                    Dialogs.Click(vocabularyForm, "buttonFromVocabularyRecord");
+                    vocabularyForm.Close();
+                });
+                Dialogs.Click(form, "editVocabularyButton");
+            }
+            Assert.Equal("der Hund - m pes", vocabulary.ToString());
+            Assert.Null(vocabulary.FromVocables[0].PronunciationFile);
+            Assert.Equal(6, dictionary.Vocabularies.Count);
         }
     }
 }

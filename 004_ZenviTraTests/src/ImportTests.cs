@@ -17,6 +17,10 @@ namespace ZenviTra.Tests
             string file = Path.Combine(TestData.NewFolder(), "words.txt");
             File.WriteAllText(file, "Vogel, Spatz;pták\nno semicolon\nFisch;ryba\n");
             WelcomeForm.LastDictionary = dictionary.Name;
+            // the last clause and gender were chosen in another dictionary: the first ones of this one are taken
+            Dictionary other = TestData.German();
+            DictionaryForm.LastClause = other.Clauses[1];
+            DictionaryForm.LastGenderFrom = other.FromGenders[1];
             using (Dialogs dialogs = new Dialogs())
             using (ImportForm form = new ImportForm())
             {
@@ -34,6 +38,7 @@ namespace ZenviTra.Tests
             List<Vocabulary> imported = TestData.ReadBack(dictionary.Path).Vocabularies.Skip(6).ToList();
             Assert.Equal(new[] { "der Vogel, Spatz - m pták", "der Fisch - m ryba" }, imported.Select(vocabulary => vocabulary.ToString()));
             Assert.All(imported, vocabulary => Assert.Equal("house", vocabulary.AllCategories));
+            Assert.All(imported, vocabulary => Assert.Equal("noun", vocabulary.ClauseName));
         }
     }
 }
