@@ -50,6 +50,7 @@ namespace ZenviTra.GUI
             this.labelWord.Size = new System.Drawing.Size(59, 22);
             this.labelWord.TabIndex = 0;
             this.labelWord.Text = "label1";
+            this.labelWord.UseCompatibleTextRendering = true;
             this.labelWord.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ReminderForm_MouseMove);
             this.labelWord.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.ReminderForm_MouseDoubleClick);
             this.labelWord.MouseClick += new System.Windows.Forms.MouseEventHandler(this.labelWord_MouseClick);

@@ -32,6 +32,17 @@ namespace ZenviTra.Tests
                 categories.SetSelected(index, true);
         }
 
+        private static Action<PrepareExamForm> AnyVariants(int numberOfVariants)
+        {
+            return form =>
+            {
+                SelectCategories(form, 0, 1);
+                Dialogs.Get<CheckBox>(form, "checkboxOnlySameClauses").Checked = false;
+                Dialogs.Get<CheckBox>(form, "checkboxOnlySameGender").Checked = false;
+                Dialogs.Get<NumericUpDown>(form, "numericUpDownNumberOfVariants").Value = numberOfVariants;
+            };
+        }
+
         [Fact]
         public void TypedAnswersShowTheMistakesAndAreRepeatedUntilAllIsCorrect()
         {
@@ -84,19 +95,33 @@ namespace ZenviTra.Tests
                 Assert.All(part.ToVocabularies, variant => Assert.Same(part.FromVocabulary.GenderFrom, variant.GenderFrom));
             });
 
-            Exam unfiltered = Prepare(dictionary, form =>
-            {
-                SelectCategories(form, 0, 1);
-                Dialogs.Get<CheckBox>(form, "checkboxOnlySameClauses").Checked = false;
-                Dialogs.Get<CheckBox>(form, "checkboxOnlySameGender").Checked = false;
-                Dialogs.Get<NumericUpDown>(form, "numericUpDownNumberOfVariants").Value = 8;
-            });
+            Exam unfiltered = Prepare(dictionary, AnyVariants(8));
             Assert.All(unfiltered.Parts, part =>
             {
                 Assert.Contains(part.FromVocabulary, part.ToVocabularies);
                 Assert.Equal(2, part.ToVocabularies.Select(variant => variant.Clause).Distinct().Count());
                 Assert.Equal(2, part.ToVocabularies.Select(variant => variant.GenderFrom).Distinct().Count());
             });
+        }
+
+        [Fact]
+        public void NextStaysBelowTheVariantsWhenTheNextQuestionHasMoreOfThem()
+        {
+            Dictionary dictionary = TestData.German();
+            Exam exam = Prepare(dictionary, AnyVariants(2));
+            exam.Parts = new List<ExamPart> { exam.Parts[0], Prepare(dictionary, AnyVariants(5)).Parts[0] };
+            using (Dialogs dialogs = new Dialogs())
+            using (VariantExamForm form = new VariantExamForm())
+            {
+                GroupBox variants = Dialogs.Get<GroupBox>(form, "groupBoxVariants");
+                Button next = Dialogs.Get<Button>(form, "buttonNext");
+                form.InitializeForm(exam, dictionary);
+                form.Show();
+                Assert.InRange(next.Top, variants.Bottom, int.MaxValue);
+                Dialogs.Click(form, "buttonNext");
+                Assert.Equal(5, variants.Controls.Count);
+                Assert.InRange(next.Top, variants.Bottom, int.MaxValue);
+            }
         }
     }
 }
