@@ -1,10 +1,12 @@
 /*
  * Stand-in for the Windows multimedia API (winmm.dll), which ZenviTra.Model calls
- * through DllImport to play and record sound. No sound card is used: each command
+ * through DllImport to play and record sound: its Unicode entry point mciSendStringW,
+ * whose UTF-16 command is read as UTF-8 here. No sound card is used: each command
  * is written to stderr as "winmm: <command>", and "save <alias> <file>" writes a
  * valid, silent WAV file there. Every command succeeds (returns 0).
  * Built by the Makefile as stubs/libwinmm.so; Mono finds it through LD_LIBRARY_PATH.
  */
+#include <iconv.h>
 #include <stdio.h>
 #include <string.h>
 
@@ -25,12 +27,18 @@ static void write_silent_wav(const char *path)
     fclose(f);
 }
 
-int mciSendString(const char *command, char *returnValue, int returnLength, void *callback)
+int mciSendStringW(const unsigned short *wideCommand, unsigned short *returnValue, int returnLength, void *callback)
 {
-    char path[4096];
+    char command[8192], path[4096];
+    char *in = (char *)wideCommand, *out = command;
     const char *file;
-    size_t length;
+    size_t length, inLeft = 0, outLeft = sizeof command - 1;
+    iconv_t utf8 = iconv_open("UTF-8", "UTF-16LE");
 
+    while (wideCommand[inLeft / 2]) inLeft += 2;
+    iconv(utf8, &in, &inLeft, &out, &outLeft);
+    iconv_close(utf8);
+    *out = 0;
     fprintf(stderr, "winmm: %s\n", command);
     if (returnValue && returnLength > 0) returnValue[0] = 0;
     if (strncmp(command, "save ", 5) == 0 && (file = strchr(command + 5, ' ')) != NULL) {

@@ -115,7 +115,7 @@ namespace ZenviTra.Model
 
         #region Sound
 
-        [DllImport("winmm.dll")]
+        [DllImport("winmm.dll", CharSet = CharSet.Unicode)]
         private static extern int mciSendString(string command, StringBuilder returnValue, int returnLength, IntPtr callback);
 
         /// <summary>
