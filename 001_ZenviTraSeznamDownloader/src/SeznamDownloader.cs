@@ -24,19 +24,21 @@ namespace ZenviTra.SeznamDownloader
             {
                 if (string.IsNullOrEmpty(languageCode)) languageCode = "en";
                 verb = CorrectVerb(verb);
-                WebClient wb = new WebClient();
-                string strUrl = wb.DownloadString(string.Format("http://slovnik.seznam.cz/{0}-cz/word/?q={1}", languageCode, verb));
-                int ptr = strUrl.IndexOf("<source type=\"audio/mpeg\" src=\"");
-                string fileUrl = null;
-                if (ptr > -1)
+                using (WebClient wb = new WebClient())
                 {
-                    ptr += 31;
-                    int ptrEnd = strUrl.IndexOf("\"", ptr);
-                    fileUrl = strUrl.Substring(ptr, ptrEnd - ptr);
+                    string strUrl = wb.DownloadString(string.Format("http://slovnik.seznam.cz/{0}-cz/word/?q={1}", languageCode, Uri.EscapeDataString(verb)));
+                    int ptr = strUrl.IndexOf("<source type=\"audio/mpeg\" src=\"");
+                    string fileUrl = null;
+                    if (ptr > -1)
+                    {
+                        ptr += 31;
+                        int ptrEnd = strUrl.IndexOf("\"", ptr);
+                        fileUrl = strUrl.Substring(ptr, ptrEnd - ptr);
+                    }
+                    else return false;
+                    wb.DownloadFile(fileUrl, file);
+                    return true;
                 }
-                else return false;
-                wb.DownloadFile(fileUrl, file);
-                return true;
             }
             catch (Exception)
             {
