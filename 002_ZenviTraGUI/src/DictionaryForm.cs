@@ -149,6 +149,7 @@ namespace ZenviTra.GUI
             OneInputForm form = new OneInputForm();
             form.ShowDialog();
             string name = form.Result.Trim();
+            form.Dispose();
             if (name == "")
                 return;
 
@@ -212,6 +213,7 @@ namespace ZenviTra.GUI
             VocabularyForm form = new VocabularyForm();
             form.Initialize(vocabulary, currentDictionary);
             form.ShowDialog();
+            form.Dispose();
             BindVocabularies();
         }
 
@@ -226,7 +228,7 @@ namespace ZenviTra.GUI
 
         private void dictionaryVocabularyGrid_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.RowIndex == -1) return;
+            if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
             Vocabulary vocabulary = dictionaryVocabularyGrid.Rows[e.RowIndex].DataBoundItem as Vocabulary;
             string columnName = dictionaryVocabularyGrid.Columns[e.ColumnIndex].Name;
             if (vocabulary != null && (columnName == "FromVocable" || columnName == "ToVocable"))

@@ -50,7 +50,7 @@ namespace ZenviTra.GUI
 
         private void dictionaryVocabularyGrid_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.RowIndex == -1) return;
+            if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
             DataGridViewRow row = dictionaryVocabularyGrid.Rows[e.RowIndex];
             if (row.DataBoundItem != null && dictionary != null)
             {

@@ -115,6 +115,7 @@ namespace ZenviTra.GUI
             this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReminderForm_MouseUp);
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ReminderForm_MouseDown);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ReminderForm_MouseMove);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.ReminderForm_FormClosed);
             this.contextMenuStrip1.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();

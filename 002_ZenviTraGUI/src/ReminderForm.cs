@@ -158,6 +158,12 @@ namespace ZenviTra.GUI
             Close();
         }
 
+        private void ReminderForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            timer.Stop();
+            timer2.Stop();
+        }
+
         private void nextToolStripMenuItem_Click(object sender, EventArgs e)
         {
             NextWord();
@@ -166,6 +172,8 @@ namespace ZenviTra.GUI
         private void NextWord()
         {
             ShowWord();
+            if (IsDisposed)
+                return;
 
             timer.Stop();
             timer2.Stop();
@@ -189,6 +197,7 @@ namespace ZenviTra.GUI
 
                 timer.Start();
             }
+            rfo.Dispose();
         }
 
         private void ReminderForm_MouseDoubleClick(object sender, MouseEventArgs e)

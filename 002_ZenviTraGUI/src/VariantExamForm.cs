@@ -113,7 +113,7 @@ namespace ZenviTra.GUI
         private bool TestAnswer(ExamPart part)
         {
             string answer = textBoxTranslation.Text;
-            answer = answer.Trim().ToLower();
+            answer = answer.Trim().ToLowerInvariant();
             List<Vocable> vocabularies = null;
             if (exam.RegularDirection) vocabularies = part.FromVocabulary.ToVocables;
             else vocabularies = part.FromVocabulary.FromVocables;
@@ -150,6 +150,7 @@ namespace ZenviTra.GUI
                     ExamMistakesForm mistakesForm = new ExamMistakesForm();
                     mistakesForm.InitializeForm(exam, currentDictionary);
                     mistakesForm.ShowDialog();
+                    mistakesForm.Dispose();
                     if (exam.RepeatUntilAllIsCorrect)
                     {
                         Exam newExam = exam.Clone(false);

@@ -211,8 +211,10 @@ namespace ZenviTra.GUI
             }
             if (DictionaryForm.LastClause != null)
                 currentVocabulary.ClauseId = DictionaryForm.LastClause.Id;
-            currentVocabulary.GenderIdFrom = DictionaryForm.LastGenderFrom.Id;
-            currentVocabulary.GenderIdTo = DictionaryForm.LastGenderTo.Id;
+            if (DictionaryForm.LastGenderFrom != null)
+                currentVocabulary.GenderIdFrom = DictionaryForm.LastGenderFrom.Id;
+            if (DictionaryForm.LastGenderTo != null)
+                currentVocabulary.GenderIdTo = DictionaryForm.LastGenderTo.Id;
             currentVocabulary.OtherInformationFrom = otherInformationFromTextBox.Text.Trim();
             currentVocabulary.OtherInformationTo = otherInformationToTextBox.Text.Trim();
             if (currentVocabulary.OtherInformationFrom == "")
@@ -233,7 +235,7 @@ namespace ZenviTra.GUI
                     currentDictionary.UploadFile(vocable.PronunciationFile);
                     string temp = vocable.PronunciationFile;
                     vocable.PronunciationFile = Path.GetFileName(vocable.PronunciationFile);
-                    if (!string.IsNullOrEmpty(temp) && File.Exists(temp))
+                    if (!string.IsNullOrEmpty(temp) && File.Exists(temp) && Path.GetDirectoryName(temp) == Path.GetDirectoryName(Path.GetTempPath()))
                     {
                         File.Delete(temp);
                     }
@@ -374,12 +376,12 @@ namespace ZenviTra.GUI
                     {
                         fromvocable.PronunciationFile = destinationFile;
                         succssesfullySearchAndStored = true;
+                        buttonFromVocabularyNoSound.Enabled = true;
+                        Vocabulary newVocabulary = new Vocabulary();
+                        newVocabulary.FromVocables.Add(fromvocable);
+                        if (playSound)
+                            currentDictionary.SayVocabularyPronunciations(newVocabulary, true, true, path);
                     }
-                    buttonFromVocabularyNoSound.Enabled = true;
-                    Vocabulary newVocabulary = new Vocabulary();
-                    newVocabulary.FromVocables.Add(fromvocable);
-                    if (playSound)
-                        currentDictionary.SayVocabularyPronunciations(newVocabulary, true, true, path);
                 }
             }
             return succssesfullySearchAndStored;

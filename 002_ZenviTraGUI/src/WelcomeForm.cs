@@ -106,8 +106,9 @@ namespace ZenviTra.GUI
         {
             if (dictionaryForm != null)
             {
-                dictionaryForm.Close();
-                dictionaryForm.Dispose();
+                DictionaryForm form = dictionaryForm;
+                form.Close();
+                form.Dispose();
                 dictionaryForm = null;
             }
 
@@ -118,7 +119,7 @@ namespace ZenviTra.GUI
 
         private void examButton_Click(object sender, EventArgs e)
         {
-            prepareExamForm = new PrepareExamForm();
+            PrepareExamForm form = prepareExamForm = new PrepareExamForm();
             prepareExamForm.InitializeForm(dictionaries);
 
             prepareExamForm.FormClosing += new FormClosingEventHandler(prepareExamForm_FormClosing);
@@ -127,6 +128,7 @@ namespace ZenviTra.GUI
             HideForm();
 
             prepareExamForm.ShowDialog();
+            form.Dispose();
         }
 
         void prepareExamForm_FormClosing(object sender, FormClosingEventArgs e)
@@ -137,6 +139,7 @@ namespace ZenviTra.GUI
                 VariantExamForm form = new VariantExamForm();
                 form.InitializeForm(exam, prepareExamForm.SelectedDictionary);
                 form.ShowDialog();
+                form.Dispose();
             }
         }
 
@@ -181,7 +184,7 @@ namespace ZenviTra.GUI
 
         private void reminderButton_Click(object sender, EventArgs e)
         {
-            prepareReminderForm = new PrepareReminderForm();
+            PrepareReminderForm form = prepareReminderForm = new PrepareReminderForm();
             prepareReminderForm.InitializeForm(dictionaries);
             
             prepareReminderForm.FormClosing += new FormClosingEventHandler(prepareReminderForm_FormClosing);
@@ -189,6 +192,7 @@ namespace ZenviTra.GUI
 
             HideForm();
             prepareReminderForm.ShowDialog();
+            form.Dispose();
         }
 
         void prepareReminderForm_FormClosed(object sender, FormClosedEventArgs e)
@@ -206,7 +210,7 @@ namespace ZenviTra.GUI
 
             List<Vocabulary> vocabularies = prepareReminderForm.Result;
 
-            if (vocabularies != null)
+            if (vocabularies != null && vocabularies.Count > 0)
             {
                 reminderForm = new ReminderForm();
                 reminderForm.InitializeForm(prepareReminderForm.SelectedDictionary, vocabularies, prepareReminderForm.Delay, prepareReminderForm.PronouncePronunciation);
@@ -246,6 +250,7 @@ namespace ZenviTra.GUI
             AboutForm form = new AboutForm();
             form.InitializeForm(Model.Dictionary.InitialDirectory + "Resources" + Path.DirectorySeparatorChar);
             form.ShowDialog();
+            form.Dispose();
         }
 
         private void closeToolStripMenuItem_Click(object sender, EventArgs e)
@@ -255,7 +260,7 @@ namespace ZenviTra.GUI
 
         private void importButton_Click(object sender, EventArgs e)
         {
-            importForm = new ImportForm();
+            ImportForm form = importForm = new ImportForm();
             importForm.InitializeForm(dictionaries);
             importForm.FormClosing += new FormClosingEventHandler(importForm_FormClosing);
             importForm.FormClosed += new FormClosedEventHandler(importForm_FormClosed);
@@ -263,6 +268,7 @@ namespace ZenviTra.GUI
             HideForm();
 
             importForm.ShowDialog();
+            form.Dispose();
         }
 
         void importForm_FormClosed(object sender, FormClosedEventArgs e)

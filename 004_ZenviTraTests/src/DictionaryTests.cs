@@ -128,5 +128,21 @@ namespace ZenviTra.Tests
             Assert.Null(vocabulary.FromVocables[0].PronunciationFile);
             Assert.Equal(6, dictionary.Vocabularies.Count);
         }
+
+        [Fact]
+        public void VocabularyIsSavedInADictionaryWithoutGenders()
+        {
+            Dictionary dictionary = new Dictionary { Name = "Empty" };
+            Vocabulary vocabulary = DictionaryForm.NewVocabulary(dictionary);
+            using (VocabularyForm form = new VocabularyForm())
+            {
+                form.Initialize(vocabulary, dictionary);
+                form.Show();
+                Dialogs.Get<TextBox>(form, "fromVocabularyText").Text = "Baum";
+                Dialogs.Get<TextBox>(form, "toVocabularyText").Text = "strom";
+                form.SuccessfullySave();
+            }
+            Assert.Equal(" Baum -  strom", Assert.Single(dictionary.Vocabularies).ToString());
+        }
     }
 }

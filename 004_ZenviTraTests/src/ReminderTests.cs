@@ -36,5 +36,37 @@ namespace ZenviTra.Tests
             }
             Assert.Equal(dictionary.Vocabularies.Select(vocabulary => vocabulary.ToString()).OrderBy(word => word), shown.OrderBy(word => word));
         }
+
+        [Fact]
+        public void StartWithoutWordsShowsTheMainWindowAgain()
+        {
+            using (Dialogs dialogs = new Dialogs())
+            using (WelcomeForm form = new WelcomeForm())
+            {
+                dialogs.Expect<PrepareReminderForm>(prepare =>
+                {
+                    Dialogs.Get<ListBox>(prepare, "listBoxCategories").ClearSelected();
+                    Dialogs.Click(prepare, "buttonStart");
+                });
+                form.Show();
+                Dialogs.Click(form, "reminderButton");
+                Assert.Null(Dialogs.Field(form, "reminderForm"));
+                Assert.True(form.Visible);
+            }
+        }
+
+        [Fact]
+        public void ClosedReminderShowsNoMoreWords()
+        {
+            Dictionary dictionary = TestData.German();
+            using (ReminderForm reminder = new ReminderForm())
+            {
+                reminder.InitializeForm(dictionary, dictionary.Vocabularies, 1, true);
+                reminder.Show();
+                ((ContextMenuStrip)Dialogs.Field(reminder, "contextMenuStrip1")).Items["closeToolStripMenuItem"].PerformClick();
+                Assert.False(((Timer)Dialogs.Field(reminder, "timer")).Enabled);
+                Assert.False(((Timer)Dialogs.Field(reminder, "timer2")).Enabled);
+            }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -94,6 +95,25 @@ namespace ZenviTra.Tests
             Assert.True(dictionary.SayVocabularyPronunciations(vocabulary, true, false));
             File.Delete(dictionary.SoundDirectory + vocabulary.ToVocables[0].PronunciationFile);
             Assert.False(dictionary.SayVocabularyPronunciations(vocabulary, false, false));
+        }
+
+        [Fact]
+        public void AttachedFileIsUploadedAndKeptWhereItWas()
+        {
+            Dictionary dictionary = TestData.German();
+            string file = Path.Combine(TestData.NewFolder(), "bark.mp3");
+            File.WriteAllBytes(file, new byte[] { 0xFF, 0xFB });
+            using (VocabularyForm form = new VocabularyForm())
+            {
+                form.Initialize(dictionary.Vocabularies[0], dictionary);
+                form.Show();
+                // as the file dialog of buttonFromVocabularySound sets it
+                ((List<Vocable>)Dialogs.Field(form, "fromVocables"))[0].PronunciationFile = file;
+                form.SuccessfullySave();
+            }
+            Assert.Equal("bark.mp3", dictionary.Vocabularies[0].FromVocables[0].PronunciationFile);
+            Assert.True(File.Exists(dictionary.SoundDirectory + "bark.mp3"));
+            Assert.True(File.Exists(file));
         }
     }
 }

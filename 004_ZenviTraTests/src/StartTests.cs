@@ -51,5 +51,20 @@ namespace ZenviTra.Tests
                 Assert.StartsWith("ZenviTra - a vocabulary trainer", text);
             }
         }
+
+        [Fact]
+        public void ClosingTheWindowRestoredFromTheTrayClosesTheDictionaryWindowAndTheTrayIcon()
+        {
+            using (WelcomeForm form = new WelcomeForm())
+            {
+                form.Show();
+                Dialogs.Click(form, "dictionaryButton");
+                DictionaryForm dictionaryForm = (DictionaryForm)Dialogs.Field(form, "dictionaryForm");
+                ((ContextMenuStrip)Dialogs.Field(form, "contextMenuStrip1")).Items["restoreToolStripMenuItem"].PerformClick();
+                form.Close();
+                Assert.True(dictionaryForm.IsDisposed);
+                Assert.False(((NotifyIcon)Dialogs.Field(form, "notifyIcon1")).Visible);
+            }
+        }
     }
 }
