@@ -72,7 +72,7 @@ namespace ZenviTra.GUI
                 groupBoxVariants.Controls.Add(rb);
                 numberOfAnswers++;
             }
-            groupBoxVariants.Height = groupBoxVariants.PreferredSize.Height;
+            if (exam.ProposeVariants) groupBoxVariants.Height = groupBoxVariants.PreferredSize.Height;
             if (exam.RegularDirection)
                 labelFromWord.Text = part.FromVocabulary.GenderFrom.Name + " " + part.FromVocabulary.AllFromVocables + " " + part.FromVocabulary.OtherInformationFrom + "  (" + part.FromVocabulary.Clause.Name + ")";
             else

@@ -72,6 +72,7 @@ namespace ZenviTra.Tests
                     if (i == 2)
                         Assert.Equal(new[] { "2", "1", "1", "50" }, new[] { "labelNumberOfRemainingWords", "labelNumberOfMistakes", "labelNumberOfCorrectAnswers", "labelPercentage" }.Select(label => Dialogs.Get<Label>(form, label).Text));
                     Vocabulary asked = ((ExamPart)Dialogs.Field(form, "currentExamPart")).FromVocabulary;
+                    Assert.InRange(Dialogs.Get<Button>(form, "buttonNext").Top, Dialogs.Get<TextBox>(form, "textBoxTranslation").Bottom, int.MaxValue);
                     Dialogs.Get<TextBox>(form, "textBoxTranslation").Text = i == 1 ? "xyz" : asked.ToVocables[0].Term;
                     Dialogs.Get<ComboBox>(form, "comboBoxGender").SelectedItem = asked.GenderTo;
                     Dialogs.Click(form, "buttonNext");
