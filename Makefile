@@ -1,6 +1,6 @@
 # make test: builds everything (the winmm stand-in too) and runs the tests under Xvfb
 # make run:  builds and starts ZenviTra with the stand-ins of stubs/ (sound card, slovnik.seznam.cz)
-GUI = 002_ZenviTraGUI/src/bin/Debug/net48/ZenviTra.GUI.exe
+GUI = ZenviTra.GUI/bin/Debug/net48/ZenviTra.GUI.exe
 SEZNAM_PORT = 8080
 
 .PHONY: build test run
