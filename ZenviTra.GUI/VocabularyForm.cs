@@ -220,7 +220,7 @@ namespace ZenviTra.GUI
             if (currentVocabulary.OtherInformationFrom == "")
                 currentVocabulary.OtherInformationFrom = null;
             if (currentVocabulary.OtherInformationTo == "")
-                currentVocabulary.OtherInformationTo = null; ;
+                currentVocabulary.OtherInformationTo = null;
 
             currentVocabulary.FromMementoComplete(currentDictionary);
             if (!currentDictionary.Vocabularies.Contains(currentVocabulary))
@@ -277,17 +277,17 @@ namespace ZenviTra.GUI
 
         private void buttonToVocabularySound_Click(object sender, EventArgs e)
         {
-            Vocable fromvocable = (Vocable)toListBox.SelectedItem;
-            if (fromvocable != null)
+            Vocable tovocable = (Vocable)toListBox.SelectedItem;
+            if (tovocable != null)
             {
-                if (!string.IsNullOrEmpty(fromvocable.PronunciationFile))
+                if (!string.IsNullOrEmpty(tovocable.PronunciationFile))
                 {
                     openFileDialog1.InitialDirectory = currentDictionary.SoundDirectory;
-                    openFileDialog1.FileName = fromvocable.PronunciationFile;
+                    openFileDialog1.FileName = tovocable.PronunciationFile;
                 }
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    fromvocable.PronunciationFile = openFileDialog1.FileName;
+                    tovocable.PronunciationFile = openFileDialog1.FileName;
                     buttonToVocabularyNoSound.Enabled = true;
                 }
             }
@@ -305,10 +305,10 @@ namespace ZenviTra.GUI
 
         private void buttonToVocabularyNoSound_Click(object sender, EventArgs e)
         {
-            Vocable fromvocable = (Vocable)toListBox.SelectedItem;
-            if (fromvocable != null)
+            Vocable tovocable = (Vocable)toListBox.SelectedItem;
+            if (tovocable != null)
             {
-                fromvocable.PronunciationFile = null;
+                tovocable.PronunciationFile = null;
                 buttonToVocabularyNoSound.Enabled = false;
             }
         }
