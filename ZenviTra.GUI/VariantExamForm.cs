@@ -88,7 +88,7 @@ namespace ZenviTra.GUI
             int percentage = 0;
             if (numberOfCorrect + numberOfIncorrect> 0)
             {
-                percentage = (int)(100.0f * ((float)numberOfCorrect / (float)(numberOfCorrect + numberOfIncorrect)));
+                percentage = (int)(100.0f * ((float)numberOfCorrect / (numberOfCorrect + numberOfIncorrect)));
             }
 
             labelPercentage.Text = percentage.ToString();
@@ -122,7 +122,7 @@ namespace ZenviTra.GUI
             else gender = part.FromVocabulary.GenderFrom;
             foreach (Vocable v in vocabularies)
             {
-                if (v.Term.ToLowerInvariant() == answer && comboBoxGender.SelectedItem == (object)gender) return true;
+                if (v.Term.ToLowerInvariant() == answer && comboBoxGender.SelectedItem == gender) return true;
             }
             return false;
         }
@@ -174,7 +174,7 @@ namespace ZenviTra.GUI
 
         private void textBoxTranslation_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 buttonNext_Click(sender, e);
             }
