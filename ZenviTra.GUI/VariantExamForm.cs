@@ -114,13 +114,13 @@ namespace ZenviTra.GUI
         {
             string answer = textBoxTranslation.Text;
             answer = answer.Trim().ToLowerInvariant();
-            List<Vocable> vocabularies = null;
-            if (exam.RegularDirection) vocabularies = part.FromVocabulary.ToVocables;
-            else vocabularies = part.FromVocabulary.FromVocables;
+            List<Vocable> vocables = null;
+            if (exam.RegularDirection) vocables = part.FromVocabulary.ToVocables;
+            else vocables = part.FromVocabulary.FromVocables;
             Gender gender = null;
             if (exam.RegularDirection) gender = part.FromVocabulary.GenderTo;
             else gender = part.FromVocabulary.GenderFrom;
-            foreach (Vocable v in vocabularies)
+            foreach (Vocable v in vocables)
             {
                 if (v.Term.ToLowerInvariant() == answer && comboBoxGender.SelectedItem == gender) return true;
             }

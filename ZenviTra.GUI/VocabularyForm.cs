@@ -363,7 +363,7 @@ namespace ZenviTra.GUI
 
         public bool SearchSound(bool playSound)
         {
-            bool succssesfullySearchAndStored = false;
+            bool successfullySearchedAndStored = false;
             if (!string.IsNullOrEmpty(fromVocabularyText.Text))
             {
                 string path = System.IO.Path.GetTempPath();
@@ -375,7 +375,7 @@ namespace ZenviTra.GUI
                     if (fromvocable != null)
                     {
                         fromvocable.PronunciationFile = destinationFile;
-                        succssesfullySearchAndStored = true;
+                        successfullySearchedAndStored = true;
                         buttonFromVocabularyNoSound.Enabled = true;
                         Vocabulary newVocabulary = new Vocabulary();
                         newVocabulary.FromVocables.Add(fromvocable);
@@ -384,7 +384,7 @@ namespace ZenviTra.GUI
                     }
                 }
             }
-            return succssesfullySearchAndStored;
+            return successfullySearchedAndStored;
         }
 
         private void searchSound_Click(object sender, EventArgs e)

@@ -26,14 +26,14 @@ namespace ZenviTra.SeznamDownloader
                 verb = CorrectVerb(verb);
                 using (WebClient wb = new WebClient())
                 {
-                    string strUrl = wb.DownloadString(string.Format("http://slovnik.seznam.cz/{0}-cz/word/?q={1}", languageCode, Uri.EscapeDataString(verb)));
-                    int ptr = strUrl.IndexOf("<source type=\"audio/mpeg\" src=\"");
+                    string page = wb.DownloadString(string.Format("http://slovnik.seznam.cz/{0}-cz/word/?q={1}", languageCode, Uri.EscapeDataString(verb)));
+                    int ptr = page.IndexOf("<source type=\"audio/mpeg\" src=\"");
                     string fileUrl = null;
                     if (ptr > -1)
                     {
                         ptr += 31;
-                        int ptrEnd = strUrl.IndexOf("\"", ptr);
-                        fileUrl = strUrl.Substring(ptr, ptrEnd - ptr);
+                        int ptrEnd = page.IndexOf("\"", ptr);
+                        fileUrl = page.Substring(ptr, ptrEnd - ptr);
                     }
                     else return false;
                     wb.DownloadFile(fileUrl, file);
